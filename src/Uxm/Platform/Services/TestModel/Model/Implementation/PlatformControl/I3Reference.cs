@@ -11,20 +11,20 @@ namespace Keysight.Uxm.Platform.Services.TestModel.Model.Implementation.Platform
         System.Threading.Tasks.Task GetSystemLogsAsync(string targetFileName);
         
         [System.ServiceModel.OperationContractAttribute(Action="PlatformMaintenance/IPlatformMaintenance/SetIpv4Properties", ReplyAction="PlatformMaintenance/IPlatformMaintenance/SetIpv4PropertiesResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(Keysight.UXM.Platform.Interface.Faults.NicNameNotFoundFault), Action="PlatformMaintenance/IPlatformMaintenance/SetIpv4PropertiesNicNameNotFoundFaultFault" +
+        [System.ServiceModel.FaultContractAttribute(typeof(NicNameNotFoundFault), Action="PlatformMaintenance/IPlatformMaintenance/SetIpv4PropertiesNicNameNotFoundFaultFault" +
             "", Name="NicNameNotFoundFault", Namespace="http://schemas.datacontract.org/2004/07/Keysight.UXM.Platform.Interface.Faults")]
-        void SetIpv4Properties(string name, Keysight.UXM.Platform.Interface.Ipv4Properties info);
+        void SetIpv4Properties(string name, Ipv4Properties info);
         
         [System.ServiceModel.OperationContractAttribute(Action="PlatformMaintenance/IPlatformMaintenance/SetIpv4Properties", ReplyAction="PlatformMaintenance/IPlatformMaintenance/SetIpv4PropertiesResponse")]
-        System.Threading.Tasks.Task SetIpv4PropertiesAsync(string name, Keysight.UXM.Platform.Interface.Ipv4Properties info);
+        System.Threading.Tasks.Task SetIpv4PropertiesAsync(string name, Ipv4Properties info);
         
         [System.ServiceModel.OperationContractAttribute(Action="PlatformMaintenance/IPlatformMaintenance/GetIpv4Properties", ReplyAction="PlatformMaintenance/IPlatformMaintenance/GetIpv4PropertiesResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(Keysight.UXM.Platform.Interface.Faults.NicNameNotFoundFault), Action="PlatformMaintenance/IPlatformMaintenance/GetIpv4PropertiesNicNameNotFoundFaultFault" +
+        [System.ServiceModel.FaultContractAttribute(typeof(NicNameNotFoundFault), Action="PlatformMaintenance/IPlatformMaintenance/GetIpv4PropertiesNicNameNotFoundFaultFault" +
             "", Name="NicNameNotFoundFault", Namespace="http://schemas.datacontract.org/2004/07/Keysight.UXM.Platform.Interface.Faults")]
-        Keysight.UXM.Platform.Interface.Ipv4Properties GetIpv4Properties(string name);
+        Ipv4Properties GetIpv4Properties(string name);
         
         [System.ServiceModel.OperationContractAttribute(Action="PlatformMaintenance/IPlatformMaintenance/GetIpv4Properties", ReplyAction="PlatformMaintenance/IPlatformMaintenance/GetIpv4PropertiesResponse")]
-        System.Threading.Tasks.Task<Keysight.UXM.Platform.Interface.Ipv4Properties> GetIpv4PropertiesAsync(string name);
+        System.Threading.Tasks.Task<Ipv4Properties> GetIpv4PropertiesAsync(string name);
         
         [System.ServiceModel.OperationContractAttribute(Action="PlatformMaintenance/IPlatformMaintenance/ExistNetworkInterface", ReplyAction="PlatformMaintenance/IPlatformMaintenance/ExistNetworkInterfaceResponse")]
         bool ExistNetworkInterface(string name);
@@ -34,10 +34,10 @@ namespace Keysight.Uxm.Platform.Services.TestModel.Model.Implementation.Platform
         
         [System.ServiceModel.OperationContractAttribute(Action="PlatformMaintenance/IPlatformMaintenance/GetWarningConfig", ReplyAction="PlatformMaintenance/IPlatformMaintenance/GetWarningConfigResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="PlatformMaintenance/IPlatformMaintenance/GetWarningConfigExceptionFault", Name="Exception", Namespace="http://schemas.datacontract.org/2004/07/System")]
-        string GetWarningConfig(string name, Keysight.UXM.Platform.Interface.Ipv4Properties config);
+        string GetWarningConfig(string name, Ipv4Properties config);
         
         [System.ServiceModel.OperationContractAttribute(Action="PlatformMaintenance/IPlatformMaintenance/GetWarningConfig", ReplyAction="PlatformMaintenance/IPlatformMaintenance/GetWarningConfigResponse")]
-        System.Threading.Tasks.Task<string> GetWarningConfigAsync(string name, Keysight.UXM.Platform.Interface.Ipv4Properties config);
+        System.Threading.Tasks.Task<string> GetWarningConfigAsync(string name, Ipv4Properties config);
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -51,10 +51,10 @@ namespace Keysight.Uxm.Platform.Services.TestModel.Model.Implementation.Platform
         System.Threading.Tasks.Task<string[]> GetReportersAsync(string componentName);
         
         [System.ServiceModel.OperationContractAttribute(Action="PlatformStatus/IPlatformStatus/GetStatus", ReplyAction="PlatformStatus/IPlatformStatus/GetStatusResponse")]
-        Keysight.UXM.Platform.Interface.Faults.ComponentState GetStatus(string componentName);
+        ComponentState GetStatus(string componentName);
         
         [System.ServiceModel.OperationContractAttribute(Action="PlatformStatus/IPlatformStatus/GetStatus", ReplyAction="PlatformStatus/IPlatformStatus/GetStatusResponse")]
-        System.Threading.Tasks.Task<Keysight.UXM.Platform.Interface.Faults.ComponentState> GetStatusAsync(string componentName);
+        System.Threading.Tasks.Task<ComponentState> GetStatusAsync(string componentName);
         
         [System.ServiceModel.OperationContractAttribute(Action="PlatformStatus/IPlatformStatus/SubscribeToStatusChanges", ReplyAction="PlatformStatus/IPlatformStatus/SubscribeToStatusChangesResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="PlatformStatus/IPlatformStatus/SubscribeToStatusChangesExceptionFault", Name="Exception", Namespace="http://schemas.datacontract.org/2004/07/System")]
@@ -75,7 +75,7 @@ namespace Keysight.Uxm.Platform.Services.TestModel.Model.Implementation.Platform
     public interface IPlatformStatusCallback {
         
         [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="PlatformStatus/IPlatformStatus/OnStatusChange")]
-        void OnStatusChange(string componentName, Keysight.UXM.Platform.Interface.Faults.ComponentState state);
+        void OnStatusChange(string componentName, ComponentState state);
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -130,7 +130,7 @@ namespace Keysight.Uxm.Platform.Services.TestModel.Model.Implementation.Platform
     public interface IRouterManagement {
         
         [System.ServiceModel.OperationContractAttribute(Action="RouterManagement/IRouterManagement/GetBoardName", ReplyAction="RouterManagement/IRouterManagement/GetBoardNameResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(Keysight.UXM.Platform.Interface.Faults.ServiceStateFault), Action="RouterManagement/IRouterManagement/GetBoardNameServiceStateFaultFault", Name="ServiceStateFault", Namespace="http://schemas.datacontract.org/2004/07/Keysight.UXM.Platform.Interface.Faults" +
+        [System.ServiceModel.FaultContractAttribute(typeof(ServiceStateFault), Action="RouterManagement/IRouterManagement/GetBoardNameServiceStateFaultFault", Name="ServiceStateFault", Namespace="http://schemas.datacontract.org/2004/07/Keysight.UXM.Platform.Interface.Faults" +
             "")]
         string GetBoardName();
         
@@ -138,23 +138,23 @@ namespace Keysight.Uxm.Platform.Services.TestModel.Model.Implementation.Platform
         System.Threading.Tasks.Task<string> GetBoardNameAsync();
         
         [System.ServiceModel.OperationContractAttribute(Action="RouterManagement/IRouterManagement/SetRouterConfiguration", ReplyAction="RouterManagement/IRouterManagement/SetRouterConfigurationResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(Keysight.UXM.Platform.Interface.Faults.ServiceStateFault), Action="RouterManagement/IRouterManagement/SetRouterConfigurationServiceStateFaultFault", Name="ServiceStateFault", Namespace="http://schemas.datacontract.org/2004/07/Keysight.UXM.Platform.Interface.Faults" +
+        [System.ServiceModel.FaultContractAttribute(typeof(ServiceStateFault), Action="RouterManagement/IRouterManagement/SetRouterConfigurationServiceStateFaultFault", Name="ServiceStateFault", Namespace="http://schemas.datacontract.org/2004/07/Keysight.UXM.Platform.Interface.Faults" +
             "")]
         [System.ServiceModel.FaultContractAttribute(typeof(System.ArgumentNullException), Action="RouterManagement/IRouterManagement/SetRouterConfigurationArgumentNullExceptionFault" +
             "", Name="ArgumentNullException", Namespace="http://schemas.datacontract.org/2004/07/System")]
         [System.ServiceModel.FaultContractAttribute(typeof(System.ArgumentException), Action="RouterManagement/IRouterManagement/SetRouterConfigurationArgumentExceptionFault", Name="ArgumentException", Namespace="http://schemas.datacontract.org/2004/07/System")]
-        void SetRouterConfiguration(Keysight.UXM.Platform.Interface.RouterConfiguration Config);
+        void SetRouterConfiguration(RouterConfiguration Config);
         
         [System.ServiceModel.OperationContractAttribute(Action="RouterManagement/IRouterManagement/SetRouterConfiguration", ReplyAction="RouterManagement/IRouterManagement/SetRouterConfigurationResponse")]
-        System.Threading.Tasks.Task SetRouterConfigurationAsync(Keysight.UXM.Platform.Interface.RouterConfiguration Config);
+        System.Threading.Tasks.Task SetRouterConfigurationAsync(RouterConfiguration Config);
         
         [System.ServiceModel.OperationContractAttribute(Action="RouterManagement/IRouterManagement/GetRouterConfiguration", ReplyAction="RouterManagement/IRouterManagement/GetRouterConfigurationResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(Keysight.UXM.Platform.Interface.Faults.ServiceStateFault), Action="RouterManagement/IRouterManagement/GetRouterConfigurationServiceStateFaultFault", Name="ServiceStateFault", Namespace="http://schemas.datacontract.org/2004/07/Keysight.UXM.Platform.Interface.Faults" +
+        [System.ServiceModel.FaultContractAttribute(typeof(ServiceStateFault), Action="RouterManagement/IRouterManagement/GetRouterConfigurationServiceStateFaultFault", Name="ServiceStateFault", Namespace="http://schemas.datacontract.org/2004/07/Keysight.UXM.Platform.Interface.Faults" +
             "")]
-        Keysight.UXM.Platform.Interface.RouterConfiguration GetRouterConfiguration();
+        RouterConfiguration GetRouterConfiguration();
         
         [System.ServiceModel.OperationContractAttribute(Action="RouterManagement/IRouterManagement/GetRouterConfiguration", ReplyAction="RouterManagement/IRouterManagement/GetRouterConfigurationResponse")]
-        System.Threading.Tasks.Task<Keysight.UXM.Platform.Interface.RouterConfiguration> GetRouterConfigurationAsync();
+        System.Threading.Tasks.Task<RouterConfiguration> GetRouterConfigurationAsync();
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -162,7 +162,7 @@ namespace Keysight.Uxm.Platform.Services.TestModel.Model.Implementation.Platform
     public interface IRouterManagementSubcription {
         
         [System.ServiceModel.OperationContractAttribute(Action="RouterManagement/IRouterManagementSubcription/Subscribe", ReplyAction="RouterManagement/IRouterManagementSubcription/SubscribeResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(Keysight.UXM.Platform.Interface.Faults.ServiceStateFault), Action="RouterManagement/IRouterManagementSubcription/SubscribeServiceStateFaultFault" +
+        [System.ServiceModel.FaultContractAttribute(typeof(ServiceStateFault), Action="RouterManagement/IRouterManagementSubcription/SubscribeServiceStateFaultFault" +
             "", Name="ServiceStateFault", Namespace="http://schemas.datacontract.org/2004/07/Keysight.UXM.Platform.Interface.Faults")]
         void Subscribe();
         
@@ -170,7 +170,7 @@ namespace Keysight.Uxm.Platform.Services.TestModel.Model.Implementation.Platform
         System.Threading.Tasks.Task SubscribeAsync();
         
         [System.ServiceModel.OperationContractAttribute(Action="RouterManagement/IRouterManagementSubcription/Unsubscribe", ReplyAction="RouterManagement/IRouterManagementSubcription/UnsubscribeResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(Keysight.UXM.Platform.Interface.Faults.ServiceStateFault), Action="RouterManagement/IRouterManagementSubcription/UnsubscribeServiceStateFaultFault" +
+        [System.ServiceModel.FaultContractAttribute(typeof(ServiceStateFault), Action="RouterManagement/IRouterManagementSubcription/UnsubscribeServiceStateFaultFault" +
             "", Name="ServiceStateFault", Namespace="http://schemas.datacontract.org/2004/07/Keysight.UXM.Platform.Interface.Faults")]
         void Unsubscribe();
         
@@ -182,7 +182,7 @@ namespace Keysight.Uxm.Platform.Services.TestModel.Model.Implementation.Platform
     public interface IRouterManagementSubcriptionCallback {
         
         [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="RouterManagement/IRouterManagementSubcription/OnRouterUpdated")]
-        void OnRouterUpdated(Keysight.UXM.Platform.Interface.RouterConfiguration Config);
+        void OnRouterUpdated(RouterConfiguration Config);
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -217,13 +217,13 @@ namespace Keysight.Uxm.Platform.Services.TestModel.Model.Implementation.Platform
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITrafficEmulator/Configure", ReplyAction="http://tempuri.org/ITrafficEmulator/ConfigureResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(System.ArgumentException), Action="http://tempuri.org/ITrafficEmulator/ConfigureArgumentExceptionFault", Name="ArgumentException", Namespace="http://schemas.datacontract.org/2004/07/System")]
-        void Configure(Keysight.Uxm.Platform.IPerfControl.Interface.Configuration config);
+        void Configure(Configuration config);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITrafficEmulator/Configure", ReplyAction="http://tempuri.org/ITrafficEmulator/ConfigureResponse")]
-        System.Threading.Tasks.Task ConfigureAsync(Keysight.Uxm.Platform.IPerfControl.Interface.Configuration config);
+        System.Threading.Tasks.Task ConfigureAsync(Configuration config);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITrafficEmulator/Start", ReplyAction="http://tempuri.org/ITrafficEmulator/StartResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(Keysight.Uxm.Platform.IPerfControl.Interface.Faults.TrafficNotConfiguredFault), Action="http://tempuri.org/ITrafficEmulator/StartTrafficNotConfiguredFaultFault", Name="TrafficNotConfiguredFault", Namespace="http://schemas.datacontract.org/2004/07/Keysight.Uxm.Platform.IPerfControl.Interfa" +
+        [System.ServiceModel.FaultContractAttribute(typeof(TrafficNotConfiguredFault), Action="http://tempuri.org/ITrafficEmulator/StartTrafficNotConfiguredFaultFault", Name="TrafficNotConfiguredFault", Namespace="http://schemas.datacontract.org/2004/07/Keysight.Uxm.Platform.IPerfControl.Interfa" +
             "ce.Faults")]
         void Start();
         
@@ -237,20 +237,20 @@ namespace Keysight.Uxm.Platform.Services.TestModel.Model.Implementation.Platform
         System.Threading.Tasks.Task StopAsync();
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITrafficEmulator/GetCapabilities", ReplyAction="http://tempuri.org/ITrafficEmulator/GetCapabilitiesResponse")]
-        Keysight.Uxm.Platform.IPerfControl.Interface.Capabilities GetCapabilities();
+        Capabilities GetCapabilities();
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITrafficEmulator/GetCapabilities", ReplyAction="http://tempuri.org/ITrafficEmulator/GetCapabilitiesResponse")]
-        System.Threading.Tasks.Task<Keysight.Uxm.Platform.IPerfControl.Interface.Capabilities> GetCapabilitiesAsync();
+        System.Threading.Tasks.Task<Capabilities> GetCapabilitiesAsync();
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public interface ITrafficEmulatorCallback {
         
         [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITrafficEmulator/OnError")]
-        void OnError(Keysight.Uxm.Platform.IPerfControl.Interface.ErrorInformation info);
+        void OnError(ErrorInformation info);
         
         [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITrafficEmulator/ResultAvailable")]
-        void ResultAvailable(Keysight.Uxm.Platform.IPerfControl.Interface.TrafficResult res);
+        void ResultAvailable(TrafficResult res);
         
         [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITrafficEmulator/OnApplicationOutput")]
         void OnApplicationOutput(string output);

@@ -1,7 +1,6 @@
 using System;
 using System.ServiceModel;
 using System.ServiceModel.Configuration;
-using Keysight.Uxm.Platform.Services.TestModel.Model.Implementation.Messaging;
 
 namespace Keysight.Uxm.Platform.Services.TestModel.Model.Implementation.PlatformControl
 {

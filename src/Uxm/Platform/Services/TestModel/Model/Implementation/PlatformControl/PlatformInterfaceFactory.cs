@@ -125,12 +125,13 @@ namespace Keysight.Uxm.Platform.Services.TestModel.Model.Implementation.Platform
         }
 
         /// <summary>
-        /// The host is built from the unit id, so unit 3 gives 10.168.3.1. The id fills one octet,
-        /// so only 0 to 255 gives a valid address.
+        /// The host is built from the unit id with the pattern of the appSettings key
+        /// BSSControlHostPattern, by default 10.168.{0}.1, so unit 3 gives 10.168.3.1.
         /// </summary>
         public static IBoardSupportServicesControl CreateBSSControlClient(uint unitId)
         {
-            var endPointAdrress = new EndpointAddress(string.Format("net.tcp://10.168.{0}.1:5115/IBoardSupportServicesControl", unitId));
+            var host = string.Format(AppSettings.GetValue("BSSControlHostPattern", "10.168.{0}.1"), unitId);
+            var endPointAdrress = new EndpointAddress(string.Format("net.tcp://{0}:5115/IBoardSupportServicesControl", host));
 
             // Returns a raw channel rather than a generated client; the caller closes it by
             // casting to ICommunicationObject, for example through CloseCommunication.
