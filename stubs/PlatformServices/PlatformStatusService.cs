@@ -51,8 +51,8 @@ namespace PlatformServices
 
         public Task<ComponentState> GetStatusAsync(string componentName) => Task.FromResult(GetStatus(componentName));
 
-        public Task SubscribeToStatusChangesAsync(string componentName) => Task.Run(() => SubscribeToStatusChanges(componentName));
+        public Task SubscribeToStatusChangesAsync(string componentName) => Sync.Run(() => SubscribeToStatusChanges(componentName));
 
-        public Task UnsubscribeFromStatusChangesAsync(string componentName) => Task.Run(() => UnsubscribeFromStatusChanges(componentName));
+        public Task UnsubscribeFromStatusChangesAsync(string componentName) => Sync.Run(() => UnsubscribeFromStatusChanges(componentName));
     }
 }

@@ -49,3 +49,19 @@ namespace PlatformServices
         }
     }
 }
+
+namespace PlatformServices
+{
+    /// <summary>
+    /// Runs the synchronous form of an operation for its Task-based form, on the caller's thread
+    /// so that the operation context stays.
+    /// </summary>
+    public static class Sync
+    {
+        public static Task Run(Action operation)
+        {
+            operation();
+            return Task.CompletedTask;
+        }
+    }
+}
