@@ -49,11 +49,15 @@ namespace InstrumentServices.Tests
             {
                 Assert.False(queue.TryDequeue(out _));
                 var peek = Task.Run(() => queue.Peek());
-                var dequeue = Task.Run(() => queue.Dequeue());
                 Thread.Sleep(100);
                 queue.Enqueue(5);
                 Assert.Equal(5, peek.Result);
-                Assert.Equal(5, dequeue.Result);
+                Assert.Equal(1, queue.Count);
+                Assert.Equal(5, queue.Dequeue());
+                var dequeue = Task.Run(() => queue.Dequeue());
+                Thread.Sleep(100);
+                queue.Enqueue(6);
+                Assert.Equal(6, dequeue.Result);
                 Assert.Equal(0, queue.Count);
                 var waiting = Task.Run(() => queue.Dequeue());
                 Thread.Sleep(100);

@@ -100,7 +100,7 @@ namespace InstrumentServices.Tests
 
         public LineClient(int port)
         {
-            client = new TcpClient("127.0.0.1", port);
+            client = new TcpClient("127.0.0.1", port) { ReceiveTimeout = 10000 };
             reader = new StreamReader(client.GetStream(), Encoding.ASCII);
             writer = new StreamWriter(client.GetStream(), Encoding.ASCII) { AutoFlush = true };
         }
