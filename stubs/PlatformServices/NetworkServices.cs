@@ -18,7 +18,7 @@ namespace PlatformServices
 
         public NicInformation GetNicInformation(NicId Id)
         {
-            return new NicInformation { Id = Id, Name = Id.ToString() };
+            return new NicInformation { Id = Id };
         }
 
         public void SetNicConfiguration(NicId Id, NicConfiguration[] Config)

@@ -219,8 +219,6 @@ namespace Keysight.Uxm.Platform.Services.TestModel.Model.Implementation.Platform
         
         private string AddressField;
         
-        private string NetmaskField;
-        
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
                 return this.extensionDataField;
@@ -239,16 +237,6 @@ namespace Keysight.Uxm.Platform.Services.TestModel.Model.Implementation.Platform
                 this.AddressField = value;
             }
         }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Netmask {
-            get {
-                return this.NetmaskField;
-            }
-            set {
-                this.NetmaskField = value;
-            }
-        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -259,8 +247,6 @@ namespace Keysight.Uxm.Platform.Services.TestModel.Model.Implementation.Platform
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         private NicId IdField;
-        
-        private string NameField;
         
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -278,16 +264,6 @@ namespace Keysight.Uxm.Platform.Services.TestModel.Model.Implementation.Platform
             }
             set {
                 this.IdField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Name {
-            get {
-                return this.NameField;
-            }
-            set {
-                this.NameField = value;
             }
         }
     }
