@@ -232,7 +232,7 @@ namespace InstrumentServices.Tests
                 File.Copy(client, Path.Combine(folder, Path.GetFileName(client)));
                 var options = new CompilerParameters(new[] { "System.dll", client }, Path.Combine(folder, "Replay.exe")) { GenerateExecutable = true };
                 var results = new CSharpCodeProvider().CompileAssemblyFromFile(options, Path.Combine(folder, "Replay.cs"));
-                Assert.Empty(results.Errors.Cast<CompilerError>().Where(e => !e.IsWarning));
+                Assert.DoesNotContain(results.Errors.Cast<CompilerError>(), e => !e.IsWarning);
 
                 var handler = new Handler();
                 using (new ScpiServer("Dev", new IScpiTreeBuilder[] { handler }, 4880))
