@@ -48,10 +48,7 @@ namespace PlatformServices
             }
         }
     }
-}
 
-namespace PlatformServices
-{
     /// <summary>
     /// Runs the synchronous form of an operation for its Task-based form, on the caller's thread
     /// so that the operation context stays.
