@@ -4,7 +4,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Threading;
 using Keysight.Ccl.Api.UI.UIAdapters;
 
 namespace Keysight.Ccl.Api.UI.Scpi
@@ -150,7 +149,11 @@ namespace Keysight.Ccl.Api.UI.Scpi
         public string ReadEventStatus()
         {
             lock (errors)
-                return Interlocked.Exchange(ref eventStatus, 0).ToString();
+            {
+                var status = eventStatus;
+                eventStatus = 0;
+                return status.ToString();
+            }
         }
 
         public void Clear()

@@ -20,11 +20,18 @@ namespace PlatformServices
             new Subscribers<Tuple<Transceiver, TransceiverPort, AmplitudeOffsetTable>, IAmplitudeOffsetCallback>();
         private bool enabled;
 
-        private SortedList<double, AmplitudeOffsetPoint> Table(Transceiver transceiver, TransceiverPort port, AmplitudeOffsetTable table)
+        /// <summary>
+        /// The points of a table; a table with none is stored only when it is to be written.
+        /// </summary>
+        private SortedList<double, AmplitudeOffsetPoint> Table(Transceiver transceiver, TransceiverPort port, AmplitudeOffsetTable table, bool store = false)
         {
             var key = Tuple.Create(transceiver, port, table);
             if (!tables.TryGetValue(key, out var points))
-                tables.Add(key, points = new SortedList<double, AmplitudeOffsetPoint>());
+            {
+                points = new SortedList<double, AmplitudeOffsetPoint>();
+                if (store)
+                    tables.Add(key, points);
+            }
             return points;
         }
 
@@ -73,7 +80,7 @@ namespace PlatformServices
         {
             lock (tables)
             {
-                var list = Table(transceiver, port, table);
+                var list = Table(transceiver, port, table, true);
                 foreach (var point in points)
                     list[point.Frequency] = point;
             }

@@ -1,7 +1,6 @@
 // Stand-in for the instrument platform's services, which drive the instrument's hardware and
 // cannot be had: hosts one in-memory stand-in service in-process.
 using System;
-using System.Linq;
 using System.ServiceModel;
 
 namespace PlatformServices
