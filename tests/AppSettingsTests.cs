@@ -28,6 +28,9 @@ namespace InstrumentServices.Tests
             Assert.Equal(0, value);
             Assert.Equal(9, AppSettings.GetValue("Missing", 9));
             Assert.Null(AppSettings.GetString("Missing"));
+            Assert.True(AppSettings.Error);
+            Assert.Equal("text", AppSettings.GetString("String"));
+            Assert.False(AppSettings.Error);
             var error = Assert.Throws<ArgumentException>(() => AppSettings.GetEnum("BadEnum", typeof(Mode)));
             Assert.Contains("\"BadEnum\"", error.Message);
         }

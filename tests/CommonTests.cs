@@ -121,8 +121,8 @@ namespace InstrumentServices.Tests
         public void LicenceFaultsCarryTheirReasonAndDetail()
         {
             var subscribed = LicenseFeatureAlreadySubscribedFault.NewLicenseFeatureAlreadySubscribedFault("LTE");
-            Assert.Equal("Feature LTE not found", subscribed.Reason.ToString());
-            Assert.Equal("LTE", subscribed.Detail.FeatureName);
+            Assert.Equal("Feature LTE already subscribed", subscribed.Reason.ToString());
+            Assert.Equal("Feature LTE already subscribed", subscribed.Detail.ToString());
             var notFound = LicenseFeatureNotFoundFault.NewLicenseFeatureNotFoundFault("NR");
             Assert.Equal("NR", notFound.Detail.FeatureName);
             Assert.Equal("Feature NR not found", notFound.Detail.ToString());

@@ -39,6 +39,7 @@ namespace InstrumentServices.Tests
         public List<double> Points = new List<double>();
         public List<Mode> Modes = new List<Mode>();
         public readonly Dictionary<int, string> Channels = new Dictionary<int, string>();
+        public readonly Dictionary<string, double> Table = new Dictionary<string, double>();
 
         public Handler(string name = "Handler", List<string> resets = null)
         {
@@ -59,6 +60,8 @@ namespace InstrumentServices.Tests
             source.AddChild<double>("FREQuency", v => Frequency = v, () => Frequency);
             source.AddChild<int, double, bool>("CHANnel", (channel, level, on) => Channels[channel] = $"{level}:{on}", channel => Channels[channel]);
             source.AddChild_DifQuery<int>("GAIN", v => Count = v, v => (v * 2).ToString());
+            commands.AddChild_Query3Args<int, int, int, double>("QTHR", (a, b, c, v) => Table[$"{a},{b},{c}"] = v, (a, b, c) => Table[$"{a},{b},{c}"]);
+            commands.AddChild_Query2Args_Opt<int, int, double>("QOPT", (a, b, v) => Table[$"{a},{b}"] = v, (a, b) => Table[$"{a},{b}"]);
         }
 
         public void Reset()
@@ -135,9 +138,9 @@ namespace InstrumentServices.Tests
                     Assert.Equal("Keysight Technologies,Dev,0,1.0", query("*IDN?"));
 
                 Assert.Equal("1", hislip.Query("COUNT 7;OUTP ON;MODE norm;LAB 'a b';POIN 1.5,2;MOD FAST,SLOW;*OPC?"));
-                Assert.Equal("1", telnet.Query(":SOUR:FREQ 1e9;CHAN 2,0.5,1;:LEV 3;*OPC?"));
+                Assert.Equal("1", telnet.Query(":SOUR:FREQ 1e9;CHAN 2,0.5,1;:LEV 3;QTHR 1,2,3,9.25;QOPT 1,2,4.5;*OPC?"));
                 Assert.Equal("7;1;NORM;a b;1.500,2.000;FAST,Slow", socket.Query("COUN?;OUTP?;MODE?;LAB?;POIN?;MOD?"));
-                Assert.Equal("1000000000.000;0.5:True;3;14", socket.Query("SOUR:FREQ?;CHAN?;:LEV?;SOUR:GAIN? 7"));
+                Assert.Equal("1000000000.000;0.5:True;3;14;9.250;4.500", socket.Query("SOUR:FREQ?;CHAN?;:LEV?;SOUR:GAIN? 7;:QTHR? 1,2,3;QOPT? 1,2"));
                 Assert.Equal(Mode.Normal, handler.Mode);
                 Assert.Equal(new List<Mode> { Mode.Fast, Mode.Slow }, handler.Modes);
             }

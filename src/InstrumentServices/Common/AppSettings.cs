@@ -28,7 +28,7 @@ namespace Keysight.InstrumentServices.Common
         private static System.Configuration.AppSettingsReader s_AppSettings;
 
         /// <summary>
-        /// Reset to false by GetObject and never set to true here, so it never signals a failure.
+        /// Set by GetObject: true when its last read failed and it returned null.
         /// </summary>
         public static bool Error;
 
@@ -82,6 +82,7 @@ namespace Keysight.InstrumentServices.Common
             }
             catch (Exception)
             {
+                Error = true;
                 return null;
             }
         }

@@ -228,14 +228,14 @@ namespace Keysight.InstrumentServices.Common
         public T Peek()
         {
             var lockerLoc = locker;
-            if (lockerLoc == null) throw new ObjectDisposedException("SynchronizedQueue Dequeue");
+            if (lockerLoc == null) throw new ObjectDisposedException("SynchronizedQueue Peek");
 
             lock (lockerLoc)
             {
                 while (privateQueue.Count == 0)
                 {
                     System.Threading.Monitor.Wait(lockerLoc);
-                    if (locker == null) throw new ObjectDisposedException("SynchronizedQueue Dequeue");
+                    if (locker == null) throw new ObjectDisposedException("SynchronizedQueue Peek");
                 }
                 return privateQueue.Peek();
             }

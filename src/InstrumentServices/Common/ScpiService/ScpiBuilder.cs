@@ -605,11 +605,11 @@ namespace Keysight.InstrumentServices.Common.ScpiService
 
         public static ScpiNode AddChild_Query2Args_Opt<T1, T2, T3>(this ScpiNode node, string mnemonic, Action<T1, T2, T3> cmdFn, Func<T1, T2, T3> queryFn, params Parameter[] parameters)
         {
-            var cmdParams = getParameters( new Type[] { typeof( T1 ) }, parameters );
+            var newParams = getParameters( new Type[] { typeof( T1 ), typeof( T2 ), typeof( T3 ) }, parameters, new bool[] { false, true, false } );
 
             return node.AddChild( mnemonic,
-                CreateCommand( cmdFn, cmdParams ),
-                CreateParamQuery( queryFn, cmdParams ) );
+                CreateCommand( cmdFn, newParams ),
+                CreateParamQuery( queryFn, newParams ) );
         }
 
         public static ScpiNode AddChild_DifQuery<T1, T2, T3>(this ScpiNode node, string mnemonic, Action<T1, T2> cmdFn, Func<T1, T2, T3> queryFn, params Parameter[] parameters)
@@ -636,14 +636,13 @@ namespace Keysight.InstrumentServices.Common.ScpiService
 
         public static ScpiNode AddChild_Query3Args<T1, T2, T3, T4>(this ScpiNode node, string mnemonic, Action<T1, T2, T3, T4> cmdFn, Func<T1, T2, T3, T4> queryFn, params Parameter[] parameters)
         {
+            // The query inputs are T1, T2 and T3. T4 serves as both the command's fourth argument
+            // and the query's return.
             var newParams = getParameters( new Type[] { typeof( T1 ), typeof( T2 ), typeof( T3 ), typeof( T4 ) }, parameters );
-            // The query inputs are T1 and T2. T3 is removed and becomes the return value. T4
-            // exists only on the command.
-            var queryParams = getParameters( new Type[] { typeof( T1 ), typeof( T2 ), typeof( T3 ) }, parameters );
 
             return node.AddChild( mnemonic,
                 CreateCommand( cmdFn, newParams ),
-                CreateParamQuery( queryFn, queryParams ) );
+                CreateParamQuery( queryFn, newParams ) );
         }
 
         public static ScpiNode AddChild<T1, T2, T3, T4, T5>(this ScpiNode node, string mnemonic, Action<T1, T2, T3, T4, T5> cmdFn, Func<T1, string> queryFn, params Parameter[] parameters)

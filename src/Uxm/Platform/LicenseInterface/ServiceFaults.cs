@@ -16,15 +16,13 @@ namespace Keysight.Uxm.Platform.LicenseInterface {
         }
 
         public override string ToString() {
-            return string.Format("Feature {0} not found", FeatureName);
+            return string.Format("Feature {0} already subscribed", FeatureName);
         }
 
         /// <summary>Creates a new License Feature Already Subscribed Fault exception.</summary>
         /// <param name="feature">Feature that was attempted to subscribe. </param>
         public static FaultException<LicenseFeatureAlreadySubscribedFault> NewLicenseFeatureAlreadySubscribedFault(string feature) {
-            // The reason uses the same "not found" wording as ToString, which the caller sees in
-            // the FaultException message.
-            var reason = new FaultReason($"Feature {feature} not found");
+            var reason = new FaultReason($"Feature {feature} already subscribed");
             return new FaultException<LicenseFeatureAlreadySubscribedFault>(new LicenseFeatureAlreadySubscribedFault(feature), reason);
         }
 
