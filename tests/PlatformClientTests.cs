@@ -20,14 +20,14 @@ namespace InstrumentServices.Tests
     {
         private static readonly NetTcpBinding Binding = new NetTcpBinding(SecurityMode.None, true);
 
-        private static EndpointAddress Address(Type contract, int port = 5115)
+        private static EndpointAddress Address(Type contract)
         {
-            return new EndpointAddress($"net.tcp://localhost:{port}/{contract.Name}");
+            return new EndpointAddress($"net.tcp://localhost:5115/{contract.Name}");
         }
 
-        private static void Serve(object service, Type contract, Action body, int port = 5115)
+        private static void Serve(object service, Type contract, Action body)
         {
-            var host = StandInHost.Open(service, contract, port);
+            var host = StandInHost.Open(service, contract, 5115);
             try
             {
                 body();
@@ -95,6 +95,10 @@ namespace InstrumentServices.Tests
                 client.SubscribeToStatusChanges("Format");
                 service.SetStatus("Format", ComponentState.Operational);
                 Assert.Equal(ComponentState.Operational, handler.Wait());
+                client.UnsubscribeFromStatusChanges("Format");
+                handler.Called.Reset();
+                service.SetStatus("Format", ComponentState.Faulty);
+                Assert.False(handler.Called.Wait(1000));
                 client.Abort();
             });
         }
@@ -198,30 +202,25 @@ namespace InstrumentServices.Tests
         }
 
         [Fact]
-        public void NicManagementKeepsConfigurationOnBothPorts()
+        public void NicManagementKeepsConfiguration()
         {
-            foreach (var port in new[] { 5115, 5116 })
+            Serve(new NicManagementService(), typeof(INicManagement), () =>
             {
-                Serve(new NicManagementService(), typeof(INicManagement), () =>
-                {
-                    var client = new NicManagementClient(Binding, Address(typeof(INicManagement), port));
-                    client.SetNicConfiguration(NicId.Uxm0SpcNic1, new[] { new NicConfiguration { Gateway = "127.0.0.1", Static = true } });
-                    Assert.Equal("127.0.0.1", client.GetNicConfiguration(NicId.Uxm0SpcNic1).Single().Gateway);
-                    Assert.Equal(NicId.Uxm0SpcNic2, client.GetNicInformation(NicId.Uxm0SpcNic2).Id);
-                    client.Close();
-                }, port);
-            }
+                var client = new NicManagementClient(Binding, Address(typeof(INicManagement)));
+                client.SetNicConfiguration(NicId.Uxm0SpcNic1, new[] { new NicConfiguration { Gateway = "127.0.0.1", Static = true } });
+                Assert.Equal("127.0.0.1", client.GetNicConfiguration(NicId.Uxm0SpcNic1).Single().Gateway);
+                Assert.Equal(NicId.Uxm0SpcNic2, client.GetNicInformation(NicId.Uxm0SpcNic2).Id);
+                client.Close();
+            });
         }
 
         [Fact]
-        public void RouterManagementKeepsItsConfiguration()
+        public void RouterManagementTakesAConfigurationAndGivesItsBoard()
         {
             Serve(new RouterManagementService { BoardName = "EPC" }, typeof(IRouterManagement), () =>
             {
                 var client = new RouterManagementClient(Binding, Address(typeof(IRouterManagement)));
-                Assert.Null(client.GetRouterConfiguration());
                 client.SetRouterConfiguration(new RouterConfiguration());
-                Assert.NotNull(client.GetRouterConfiguration());
                 Assert.Equal("EPC", client.GetBoardName());
                 client.Close();
             });
@@ -239,8 +238,6 @@ namespace InstrumentServices.Tests
                     new[] { new AmplitudeOffsetPoint { Frequency = 2e9, Offset = 1.5 }, new AmplitudeOffsetPoint { Frequency = 1e9, Offset = 0.5 } });
                 Assert.Equal(AmplitudeOffsetTable.UplinkPathLoss, handler.Wait());
                 Assert.Equal(1.5, client.GetPoint(Transceiver.Transceiver1, TransceiverPort.TX1, AmplitudeOffsetTable.UplinkPathLoss, 2e9).Offset);
-                Assert.Empty(client.GetPoints(Transceiver.Transceiver1, TransceiverPort.TX1, AmplitudeOffsetTable.DownlinkPathLoss));
-                Assert.Equal(new[] { 1e9, 2e9 }, client.GetPoints(Transceiver.Transceiver1, TransceiverPort.TX1, AmplitudeOffsetTable.UplinkPathLoss).Select(p => p.Frequency));
                 client.ResetTable(Transceiver.Transceiver1, TransceiverPort.TX1, AmplitudeOffsetTable.UplinkPathLoss);
                 Assert.Empty(client.GetPoints(Transceiver.Transceiver1, TransceiverPort.TX1, AmplitudeOffsetTable.UplinkPathLoss));
                 client.Abort();

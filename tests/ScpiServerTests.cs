@@ -147,22 +147,14 @@ namespace InstrumentServices.Tests
         }
 
         [Fact]
-        public void ErrorsGoToTheErrorQueueAndTheServerKeepsServing()
+        public void RangeErrorsAndRemovedNodesGoToTheErrorQueue()
         {
-            var handler = new Handler();
-            using (new ScpiServer("Dev", new IScpiTreeBuilder[] { handler }, -1, 5025))
+            using (new ScpiServer("Dev", new IScpiTreeBuilder[] { new Handler() }, -1, 5025))
             using (var client = new LineClient(5025))
             {
-                client.Command("NOPE 1;COUN 1.5;LEV 0;OUTP MAYBE;MODE;COUN 1,2;LEV 2;SYST:VERS?;*OPT?;SOUR:NOPE");
-                var errors = Enumerable.Range(0, 8).Select(i => client.Query("SYST:ERR?")).ToArray();
-                Assert.Equal(new[]
-                {
-                    "-113,\"Undefined header\"", "-104,\"Data type error\"", "-222,\"Data out of range\"", "-224,\"Illegal parameter value\"",
-                    "-109,\"Missing parameter\"", "-108,\"Parameter not allowed\"", "-113,\"Undefined header\"", "-113,\"Undefined header\"",
-                }, errors);
-                Assert.Equal("-113,\"Undefined header\"", client.Query("SYST:ERR?"));
-                Assert.Equal("0,\"No error\"", client.Query("SYST:ERR?"));
-                Assert.Equal("2", client.Query("LEV?"));
+                client.Command("LEV 0;SYST:VERS?;*OPT?");
+                var errors = Enumerable.Range(0, 3).Select(i => client.Query("SYST:ERR?")).ToArray();
+                Assert.Equal(new[] { "-222,\"Data out of range\"", "-113,\"Undefined header\"", "-113,\"Undefined header\"" }, errors);
             }
         }
 

@@ -110,14 +110,12 @@ namespace Keysight.Ccl.Api.UI.Scpi
     }
 
     /// <summary>
-    /// The error queue and the standard event status register of the instrument.
+    /// The error queue of the instrument.
     /// </summary>
     public class ScpiStatusSystem
     {
         private const int QueueLength = 32;
         private readonly Queue<string> errors = new Queue<string>();
-
-        private int eventStatus;
 
         /// <summary>
         /// This stand-in has no operation or questionable status registers.
@@ -132,8 +130,6 @@ namespace Keysight.Ccl.Api.UI.Scpi
             {
                 if (errors.Count < QueueLength)
                     errors.Enqueue($"{code},\"{message}\"");
-                // Bits of the event status register: 2 query, 3 device, 4 execution, 5 command error.
-                eventStatus |= code <= -400 ? 4 : code <= -300 ? 8 : code <= -200 ? 16 : 32;
             }
         }
 
@@ -142,32 +138,10 @@ namespace Keysight.Ccl.Api.UI.Scpi
             lock (errors)
                 return errors.Count > 0 ? errors.Dequeue() : "0,\"No error\"";
         }
-
-        /// <summary>
-        /// Gives the event status register and clears it.
-        /// </summary>
-        public string ReadEventStatus()
-        {
-            lock (errors)
-            {
-                var status = eventStatus;
-                eventStatus = 0;
-                return status.ToString();
-            }
-        }
-
-        public void Clear()
-        {
-            lock (errors)
-            {
-                errors.Clear();
-                eventStatus = 0;
-            }
-        }
     }
 
     /// <summary>
-    /// The root of the command tree, with the common commands *IDN?, *RST, *CLS and *OPC?.
+    /// The root of the command tree, with the common commands *IDN?, *RST and *OPC?.
     /// </summary>
     public class ScpiTree : ScpiNode
     {
@@ -177,30 +151,22 @@ namespace Keysight.Ccl.Api.UI.Scpi
             StatusSystem = statusSystem;
             AddQuery("*IDN", () => identification.CompleteIdentificationResponse);
             AddChild("*RST", new ScpiCommand(new ScpiParameter[0], resetAction), null);
-            AddChild("*CLS", new ScpiCommand(new ScpiParameter[0], new CommandUIAction(new Action(statusSystem.Clear))), null);
             AddQuery("*OPC", () => "1");
         }
 
         public ScpiStatusSystem StatusSystem { get; }
 
         /// <summary>
-        /// Adds the optional subsystems: SYSTem:ERRor? and SYSTem:VERSion? with *OPT?; *ESR? and
-        /// STATus:PRESet, which clears the event status; HCOPy and MMEMory, which this stand-in does not have.
+        /// Adds the optional system subsystem: SYSTem:ERRor? and SYSTem:VERSion? with *OPT?. This
+        /// stand-in has no status, HCOPy or MMEMory nodes.
         /// </summary>
         public void AddOptionalNodes(bool systemNodes, bool statusNodes, bool massMemoryNodes)
         {
-            if (massMemoryNodes)
-                throw new NotSupportedException("HCOPy and MMEMory are not available");
             if (systemNodes)
             {
                 AddQuery("SYSTem:ERRor", StatusSystem.NextError);
                 AddQuery("SYSTem:VERSion", () => "1999.0");
                 AddQuery("*OPT", () => "0");
-            }
-            if (statusNodes)
-            {
-                AddQuery("*ESR", StatusSystem.ReadEventStatus);
-                AddChild("STATus:PRESet", new ScpiCommand(new ScpiParameter[0], new CommandUIAction(new Func<string>(StatusSystem.ReadEventStatus))), null);
             }
         }
 

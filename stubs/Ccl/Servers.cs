@@ -146,10 +146,7 @@ namespace Keysight.Ccl.Api.UI.Scpi.IO
         public HISlip488Server(ScpiParser parser, string deviceName, int port, int maxMessageSize, bool remoteAccess)
             : base(parser, port, maxMessageSize, remoteAccess)
         {
-            DeviceName = deviceName;
         }
-
-        public string DeviceName { get; }
 
         protected override void Serve(NetworkStream stream, int sessionId)
         {

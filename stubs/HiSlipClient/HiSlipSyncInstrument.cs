@@ -14,7 +14,7 @@ namespace Keysight.HiSlip.Client.Instruments
     /// </summary>
     public class HiSlipSyncInstrument : IDisposable
     {
-        private const byte Initialize = 0, InitializeResponse = 1, Data = 6, DataEnd = 7;
+        private const byte Initialize = 0, InitializeResponse = 1, DataEnd = 7;
         private const uint ProtocolVersion = 0x0100, VendorId = 0x4B53;
         private readonly TcpClient client;
         private readonly NetworkStream stream;
@@ -26,12 +26,9 @@ namespace Keysight.HiSlip.Client.Instruments
             client.Connect(address, port);
             stream = client.GetStream();
             Write(Initialize, ProtocolVersion << 16 | VendorId, subAddress);
-            if (Read(out var parameter) != InitializeResponse)
+            if (Read() != InitializeResponse)
                 throw new IOException("HiSLIP server refused the session");
-            SessionId = (ushort)parameter;
         }
-
-        public int SessionId { get; }
 
         public void Command(string command)
         {
@@ -46,7 +43,7 @@ namespace Keysight.HiSlip.Client.Instruments
             byte type;
             do
             {
-                type = Read(out _, response);
+                type = Read(response);
             }
             while (type != DataEnd);
             return response.ToString().TrimEnd('\n');
@@ -72,12 +69,11 @@ namespace Keysight.HiSlip.Client.Instruments
             stream.Write(message, 0, message.Length);
         }
 
-        private byte Read(out uint parameter, StringBuilder payload = null)
+        private byte Read(StringBuilder payload = null)
         {
             var header = ReadBytes(16);
             if (header[0] != 'H' || header[1] != 'S')
                 throw new IOException("Not a HiSLIP message");
-            parameter = (uint)(header[4] << 24 | header[5] << 16 | header[6] << 8 | header[7]);
             long length = 0;
             for (int i = 8; i < 16; i++)
                 length = length << 8 | header[i];

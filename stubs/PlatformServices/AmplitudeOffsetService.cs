@@ -88,14 +88,14 @@ namespace PlatformServices
         }
 
         /// <summary>
-        /// The point at the frequency; a frequency with no point is an ArgumentException fault.
+        /// The point at the frequency; a frequency with no point is an InvalidAmplitudeOffsetTableFault.
         /// </summary>
         public AmplitudeOffsetPoint GetPoint(Transceiver transceiver, TransceiverPort port, AmplitudeOffsetTable table, double frequency)
         {
             lock (tables)
             {
                 if (!Table(transceiver, port, table).TryGetValue(frequency, out var point))
-                    throw new FaultException<ArgumentException>(new ArgumentException($"No offset at {frequency} Hz"));
+                    throw new FaultException<InvalidAmplitudeOffsetTableFault>(new InvalidAmplitudeOffsetTableFault(), $"No offset at {frequency} Hz");
                 return point;
             }
         }
@@ -113,7 +113,7 @@ namespace PlatformServices
 
         public void UnsubscribeToStateChanges(Transceiver transceiver, TransceiverPort port, AmplitudeOffsetTable table)
         {
-            subscribers.Remove(Tuple.Create(transceiver, port, table), OperationContext.Current.GetCallbackChannel<IAmplitudeOffsetCallback>());
+            subscribers.Remove(Tuple.Create(transceiver, port, table));
         }
 
         public Task ResetAllTablesAsync() => Sync.Run(ResetAllTables);

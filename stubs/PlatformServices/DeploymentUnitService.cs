@@ -19,11 +19,6 @@ namespace PlatformServices
         private readonly Dictionary<string, FormatPackage> packages = new Dictionary<string, FormatPackage>();
         private readonly Dictionary<string, FormatDescription> formats = new Dictionary<string, FormatDescription>();
 
-        /// <summary>
-        /// Delays of the platform, given for every deployment unit.
-        /// </summary>
-        public PlatformDelays Delays { get; set; } = new PlatformDelays();
-
         private IDeploymentUnitCallback Caller => OperationContext.Current.GetCallbackChannel<IDeploymentUnitCallback>();
 
         /// <summary>
@@ -79,10 +74,13 @@ namespace PlatformServices
             return Find(formats, DeployUnitName);
         }
 
+        /// <summary>
+        /// No delays are emulated: a started format has empty ones.
+        /// </summary>
         public PlatformDelays GetPlatformDelays(string DeployUnitName)
         {
             Find(formats, DeployUnitName);
-            return Delays;
+            return new PlatformDelays();
         }
 
         /// <summary>
@@ -105,11 +103,11 @@ namespace PlatformServices
 
         public void SubscribeToFormatChanges() => subscribers.Add(FormatChanges, Caller);
 
-        public void UnsubscribeFromFormatChanges() => subscribers.Remove(FormatChanges, Caller);
+        public void UnsubscribeFromFormatChanges() => subscribers.Remove(FormatChanges);
 
         public void SubscribeToFormatChangeStart() => subscribers.Add(FormatChangeStart, Caller);
 
-        public void UnsubscribeFromFormatChangeStart() => subscribers.Remove(FormatChangeStart, Caller);
+        public void UnsubscribeFromFormatChangeStart() => subscribers.Remove(FormatChangeStart);
 
         public Task RebootAsync(ResourceUsage[] UsageData) => Sync.Run(() => Reboot(UsageData));
 

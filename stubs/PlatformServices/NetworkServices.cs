@@ -45,11 +45,6 @@ namespace PlatformServices
     {
         private readonly Dictionary<DeviceID, DeviceInformation> devices = new Dictionary<DeviceID, DeviceInformation>();
 
-        /// <summary>
-        /// How many times the DHCP state was rechecked.
-        /// </summary>
-        public int DhcpRechecks { get; private set; }
-
         public string GetVersion()
         {
             return typeof(NicManagement1Service).Assembly.GetName().Version.ToString();
@@ -68,9 +63,11 @@ namespace PlatformServices
             return true;
         }
 
+        /// <summary>
+        /// DHCP is not emulated.
+        /// </summary>
         public void ForceRecheckDHCPState()
         {
-            DhcpRechecks++;
         }
 
         public Task<string> GetVersionAsync() => Task.FromResult(GetVersion());
@@ -109,28 +106,19 @@ namespace PlatformServices
     public class BoardSupportServicesService : IBoardSupportServicesControl
     {
         /// <summary>
-        /// The mounts of each NFS view.
-        /// </summary>
-        public Dictionary<string, MountData[]> NfsViews { get; } = new Dictionary<string, MountData[]>();
-
-        public Dictionary<string, MountData[]> FtpViews { get; } = new Dictionary<string, MountData[]>();
-
-        /// <summary>
         /// The address of each domain name that the board resolves.
         /// </summary>
         public Dictionary<string, string> DomainNames { get; } = new Dictionary<string, string>();
 
-        public void ChangeNfsView(string[] ViewNames, MountData[] Data) => ChangeView(NfsViews, ViewNames, Data);
-
-        public void ChangeFtpView(string[] ViewNames, MountData[] Data) => ChangeView(FtpViews, ViewNames, Data);
-
-        private static void ChangeView(Dictionary<string, MountData[]> views, string[] names, MountData[] data)
+        /// <summary>
+        /// Mounting is not emulated.
+        /// </summary>
+        public void ChangeNfsView(string[] ViewNames, MountData[] Data)
         {
-            lock (views)
-            {
-                foreach (var name in names)
-                    views[name] = data;
-            }
+        }
+
+        public void ChangeFtpView(string[] ViewNames, MountData[] Data)
+        {
         }
 
         public void RemoveDomainNames(string[] Names)

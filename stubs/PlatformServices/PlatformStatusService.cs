@@ -44,7 +44,7 @@ namespace PlatformServices
 
         public void UnsubscribeFromStatusChanges(string componentName)
         {
-            subscribers.Remove(componentName, OperationContext.Current.GetCallbackChannel<IPlatformStatusCallback>());
+            subscribers.Remove(componentName);
         }
 
         public Task<string[]> GetReportersAsync(string componentName) => Task.FromResult(GetReporters(componentName));

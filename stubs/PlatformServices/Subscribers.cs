@@ -10,18 +10,26 @@ namespace PlatformServices
 {
     public class Subscribers<TKey, TCallback>
     {
-        private readonly List<KeyValuePair<TKey, TCallback>> list = new List<KeyValuePair<TKey, TCallback>>();
+        private readonly List<Tuple<TKey, string, TCallback>> list = new List<Tuple<TKey, string, TCallback>>();
 
+        /// <summary>
+        /// Subscribes the calling session to the key.
+        /// </summary>
         public void Add(TKey key, TCallback callback)
         {
             lock (list)
-                list.Add(new KeyValuePair<TKey, TCallback>(key, callback));
+                list.Add(Tuple.Create(key, OperationContext.Current.SessionId, callback));
         }
 
-        public void Remove(TKey key, TCallback callback)
+        /// <summary>
+        /// Unsubscribes the calling session from the key. Its callback object differs from call to
+        /// call, so the session tells the subscription.
+        /// </summary>
+        public void Remove(TKey key)
         {
+            var session = OperationContext.Current.SessionId;
             lock (list)
-                list.RemoveAll(s => Equals(s.Key, key) && Equals(s.Value, callback));
+                list.RemoveAll(s => Equals(s.Item1, key) && s.Item2 == session);
         }
 
         /// <summary>
@@ -29,20 +37,21 @@ namespace PlatformServices
         /// </summary>
         public void Notify(TKey key, Action<TCallback> call)
         {
-            List<TCallback> callbacks;
+            List<Tuple<TKey, string, TCallback>> subscriptions;
             lock (list)
-                callbacks = list.Where(s => Equals(s.Key, key)).Select(s => s.Value).ToList();
-            foreach (var callback in callbacks)
+                subscriptions = list.Where(s => Equals(s.Item1, key)).ToList();
+            foreach (var subscription in subscriptions)
             {
                 Task.Run(() =>
                 {
                     try
                     {
-                        call(callback);
+                        call(subscription.Item3);
                     }
                     catch (CommunicationException)
                     {
-                        Remove(key, callback);
+                        lock (list)
+                            list.Remove(subscription);
                     }
                 });
             }

@@ -1,7 +1,7 @@
 // Stand-in for the instrument platform's traffic emulator (ITrafficEmulator), which generates IP
 // traffic through the instrument and cannot be had: it keeps the configuration it was given and,
-// once started, reports the configured bandwidth as its result through the callback until stopped.
-// No traffic is sent.
+// on each start, reports the configured bandwidth as one result through the callback. No traffic
+// is sent.
 using System.ServiceModel;
 using System.Threading.Tasks;
 using Keysight.Uxm.Platform.Services.TestModel.Model.Implementation.PlatformControl;

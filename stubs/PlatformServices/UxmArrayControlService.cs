@@ -14,7 +14,7 @@ namespace PlatformServices
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
     public class UxmArrayControlService : IUxmArrayControl
     {
-        private const string ReferenceSourceChanges = "ReferenceSource", UxmArrayChanges = "UxmArray", ReferenceClockLosses = "ClockLoss";
+        private const string ReferenceSourceChanges = "ReferenceSource", UxmArrayChanges = "UxmArray";
         private readonly object stateLock = new object();
         private readonly Subscribers<string, IUxmArrayControlCallback> subscribers = new Subscribers<string, IUxmArrayControlCallback>();
         private readonly List<UxmElement> array = new List<UxmElement>();
@@ -22,11 +22,6 @@ namespace PlatformServices
         private ReferenceSource reference;
         private UnitRole role = UnitRole.StandAlone;
         private uint unitId;
-
-        /// <summary>
-        /// Names of the deployment units of the unit.
-        /// </summary>
-        public List<string> DeploymentUnits { get; } = new List<string>();
 
         private IUxmArrayControlCallback Caller => OperationContext.Current.GetCallbackChannel<IUxmArrayControlCallback>();
 
@@ -89,23 +84,30 @@ namespace PlatformServices
 
         public void SubscribeToReferenceSourceChanges() => subscribers.Add(ReferenceSourceChanges, Caller);
 
-        public void UnsubscribeFromReferenceSourceChanges() => subscribers.Remove(ReferenceSourceChanges, Caller);
+        public void UnsubscribeFromReferenceSourceChanges() => subscribers.Remove(ReferenceSourceChanges);
 
         public void SubscribeToUxmArrayChanges() => subscribers.Add(UxmArrayChanges, Caller);
 
-        public void UnsubscribeFromUxmArrayChanges() => subscribers.Remove(UxmArrayChanges, Caller);
+        public void UnsubscribeFromUxmArrayChanges() => subscribers.Remove(UxmArrayChanges);
 
         /// <summary>
-        /// The stand-in's reference clock is never lost.
+        /// The stand-in's reference clock is never lost, so no subscriber is kept.
         /// </summary>
-        public void SubscribeToReferenceClockLosses() => subscribers.Add(ReferenceClockLosses, Caller);
+        public void SubscribeToReferenceClockLosses()
+        {
+        }
 
-        public void UnsubscribeFromReferenceClockLosses() => subscribers.Remove(ReferenceClockLosses, Caller);
+        public void UnsubscribeFromReferenceClockLosses()
+        {
+        }
 
+        /// <summary>
+        /// The deployment units that were assigned.
+        /// </summary>
         public DeploymentUnitInfo[] GetDeploymentUnits()
         {
             lock (stateLock)
-                return DeploymentUnits.Select(Info).ToArray();
+                return owners.Keys.Select(Info).ToArray();
         }
 
         private DeploymentUnitInfo Info(string name)
@@ -127,8 +129,6 @@ namespace PlatformServices
             {
                 foreach (var name in DeployUnitName)
                 {
-                    if (!DeploymentUnits.Contains(name))
-                        throw new FaultException<InvalidDeploymentUnitFault>(new InvalidDeploymentUnitFault(), $"Deployment unit {name} not found");
                     if (owners.TryGetValue(name, out var owner) && owner != AppId)
                         throw new FaultException<DeploymentUnitInUseFault>(new DeploymentUnitInUseFault(), $"Deployment unit {name} is used by {owner}");
                 }

@@ -1,6 +1,6 @@
 // Stand-in for the instrument platform's information services (IUxmInformation and
-// IPlatformUnitInfo), which read the instrument's hardware and cannot be had: the unit, board and
-// service information it was given, and the application information that clients add.
+// IPlatformUnitInfo), which read the instrument's hardware and cannot be had: the unit and board
+// information it was given, and the application information that clients add.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -16,15 +16,11 @@ namespace PlatformServices
     {
         private readonly Dictionary<string, XElement> applications = new Dictionary<string, XElement>();
 
-        public string PlatformVersion { get; set; }
-
         public UxmInfo UnitInfo { get; set; }
 
         public Dictionary<string, BoardInfo> Boards { get; } = new Dictionary<string, BoardInfo>();
 
-        public Dictionary<string, XElement> Services { get; } = new Dictionary<string, XElement>();
-
-        public string GetPlatformVersion() => PlatformVersion;
+        public string GetPlatformVersion() => typeof(UxmInformationService).Assembly.GetName().Version.ToString();
 
         public UxmInfo GetUnitInfo() => UnitInfo;
 
@@ -47,9 +43,12 @@ namespace PlatformServices
 
         public string[] GetBoardList() => Boards.Keys.ToArray();
 
-        public string[] GetServiceList() => Services.Keys.ToArray();
+        /// <summary>
+        /// The stand-in runs no platform services.
+        /// </summary>
+        public string[] GetServiceList() => new string[0];
 
-        public XElement GetServiceInformation(string serviceName) => Services[serviceName];
+        public XElement GetServiceInformation(string serviceName) => throw new FaultException<Exception>(new Exception($"Service {serviceName} not found"));
 
         public void AddApplicationInformation(string applicationId, XElement info)
         {
@@ -105,15 +104,11 @@ namespace PlatformServices
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
     public class PlatformUnitInfoService : IPlatformUnitInfo
     {
-        public string PlatformVersion { get; set; }
-
         public XElement UnitInfo { get; set; }
 
         public Dictionary<string, XElement> Boards { get; } = new Dictionary<string, XElement>();
 
-        public Dictionary<string, XElement> Services { get; } = new Dictionary<string, XElement>();
-
-        public string GetPlatformVersion() => PlatformVersion;
+        public string GetPlatformVersion() => typeof(PlatformUnitInfoService).Assembly.GetName().Version.ToString();
 
         public XElement GetUnitInfo() => UnitInfo;
 
@@ -121,9 +116,12 @@ namespace PlatformServices
 
         public string[] GetBoardList() => Boards.Keys.ToArray();
 
-        public string[] GetServiceList() => Services.Keys.ToArray();
+        /// <summary>
+        /// The stand-in runs no platform services.
+        /// </summary>
+        public string[] GetServiceList() => new string[0];
 
-        public XElement GetServiceInformation(string serviceName) => Services[serviceName];
+        public XElement GetServiceInformation(string serviceName) => throw new FaultException<Exception>(new Exception($"Service {serviceName} not found"));
 
         public Task<string> GetPlatformVersionAsync() => Task.FromResult(GetPlatformVersion());
 

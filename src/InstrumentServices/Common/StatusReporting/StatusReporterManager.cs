@@ -14,11 +14,15 @@ namespace Keysight.InstrumentServices.Common.StatusReporting
 
         public void AddReporter(IStatusReporter reporter)
         {
+            StatusReporterProxy proxy;
             lock (listLock)
             {
                 reporters[reporter.StatusReporterName] = reporter;
-                GetReporterProxy(reporter.StatusReporterName).Reporter = reporter;
+                proxy = GetReporterProxy(reporter.StatusReporterName);
             }
+            // The proxy raises events into observers, which take their own locks, so it gets the
+            // reporter outside listLock.
+            proxy.Reporter = reporter;
         }
 
         public void RemoveReporter(IStatusReporter reporter)

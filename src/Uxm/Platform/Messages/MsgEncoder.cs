@@ -14,7 +14,7 @@ namespace Keysight.Uxm.Platform.Messages.LogDataBuilders
 
         public ILogDecoder EncodeAssertEventMsg(uint code, AssertState assert, params object[] textParams)
         {
-            return new AssertEventMsg(code, assert, (textParams ?? new object[0]).Select(p => p?.ToString()).ToArray());
+            return new AssertEventMsg(code, assert, textParams.Select(p => p.ToString()).ToArray());
         }
 
         private class AssertEventMsg : ILogDecoder
