@@ -78,6 +78,14 @@ namespace InstrumentServices.Tests
         }
 
         public static TraceSource Trace => Logger;
+
+        public static Exception DisposeError;
+
+        protected override void Dispose(bool disposing)
+        {
+            try { base.Dispose(disposing); }
+            catch (Exception error) { DisposeError = error; }
+        }
     }
 
     internal class LineListener : TraceListener
@@ -191,6 +199,12 @@ namespace InstrumentServices.Tests
                 Assert.Equal("1", client.Query("*OPC?"));
             server.Dispose();
             Assert.Throws<SocketException>(() => new LineClient(5025));
+
+            // A server whose constructor threw is still finalized, and that must not throw.
+            Assert.Throws<ArgumentNullException>(() => new TracedServer(null, -1));
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            Assert.Null(TracedServer.DisposeError);
         }
 
         [Fact]

@@ -121,6 +121,9 @@ namespace Keysight.InstrumentServices.Common.ScpiService
 
         private void StopServers()
         {
+            // The list is null when the constructor threw before making it.
+            if (this.servers == null)
+                return;
             foreach (var s in this.servers)
                 s.Dispose();
         }

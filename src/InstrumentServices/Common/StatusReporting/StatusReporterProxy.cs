@@ -59,16 +59,17 @@ namespace Keysight.InstrumentServices.Common.StatusReporting
             }
             set
             {
-                if (statusLock != null)
+                var tmp = statusLock;
+                if (tmp != null)
                 {
-                    lock (statusLock)
+                    lock (tmp)
                     {
                         if (currentValueState != value)
                         {
                             ReportBeforeStatusChange(this, value);
                             currentValueState = value;
                             ReportStatusChange(this, value);
-                            Monitor.PulseAll(statusLock);
+                            Monitor.PulseAll(tmp);
                         }
                     }
                 }
@@ -85,13 +86,22 @@ namespace Keysight.InstrumentServices.Common.StatusReporting
 
         private void LocalDispose(bool disposing)
         {
-            lock (statusLock)
+            var current = statusLock;
+            if (current == null)
+            {
+                return;
+            }
+            lock (current)
             {
                 dispose(disposing);
             }
             var tmp = Interlocked.Exchange(ref statusLock, null);
             if (tmp != null)
             {
+                if (valueReporter != null)
+                {
+                    valueReporter.BeforeStatusChange -= ReporterStateUpdated;
+                }
                 if (disposing)
                 {
                     lock (tmp)
