@@ -16,7 +16,7 @@ namespace Keysight.InstrumentServices.Common
 
         public TaskDispatcher(string name = null)
         {
-            var dispatcherCreated = new ManualResetEvent(false);
+            var dispatcherCreated = new ManualResetEventSlim(false);
 
             var dispatcherThread = new Thread(() =>
             {
@@ -40,7 +40,7 @@ namespace Keysight.InstrumentServices.Common
 
             dispatcherThread.IsBackground = true;
             dispatcherThread.Start();
-            dispatcherCreated.WaitOne();
+            dispatcherCreated.Wait();
 
             if (taskDispatcher != null)
             {

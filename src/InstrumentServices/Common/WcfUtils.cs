@@ -25,6 +25,7 @@ namespace Keysight.InstrumentServices.Common
             var serviceFullname = string.Format("net.tcp://{0}:{1}/{2}", address, port, name);
             var channelFactory = new ChannelFactory<T>(binding, serviceFullname);
             var channel = channelFactory.CreateChannel();
+            ((ICommunicationObject)channel).Closed += (sender, e) => channelFactory.Abort();
             return channel;
         }
 
@@ -41,6 +42,7 @@ namespace Keysight.InstrumentServices.Common
             var serviceFullname = string.Format("net.tcp://{0}:{1}/{2}", address, port, name);
             var factory = new DuplexChannelFactory<T>(handler, binding, serviceFullname);
             var channel = factory.CreateChannel();
+            ((ICommunicationObject)channel).Closed += (sender, e) => factory.Abort();
             return channel;
         }
 

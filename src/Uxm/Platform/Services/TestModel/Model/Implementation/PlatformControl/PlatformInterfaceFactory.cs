@@ -134,8 +134,12 @@ namespace Keysight.Uxm.Platform.Services.TestModel.Model.Implementation.Platform
             var endPointAdrress = new EndpointAddress(string.Format("net.tcp://{0}:5115/IBoardSupportServicesControl", host));
 
             // Returns a raw channel rather than a generated client; the caller closes it by
-            // casting to ICommunicationObject, for example through CloseCommunication.
-            return new ChannelFactory<IBoardSupportServicesControl>(defaultBindingConfiguration, endPointAdrress).CreateChannel();
+            // casting to ICommunicationObject, for example through CloseCommunication, and that
+            // releases its channel factory too.
+            var factory = new ChannelFactory<IBoardSupportServicesControl>(defaultBindingConfiguration, endPointAdrress);
+            var channel = factory.CreateChannel();
+            ((ICommunicationObject)channel).Closed += (sender, e) => factory.Abort();
+            return channel;
         }
 
         /// <summary>
