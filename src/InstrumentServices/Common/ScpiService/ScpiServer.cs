@@ -138,7 +138,7 @@ namespace Keysight.InstrumentServices.Common.ScpiService
                 Manufacturer = "Keysight Technologies",
                 ModelNumber = "InstrumentServices",
                 SerialNumber = "0",
-                CompleteIdentificationResponse = $"Keysight Technologies,{this.DeviceName},0,1.0",
+                CompleteIdentificationResponse = $"Keysight Technologies,{this.DeviceName},0,{InterfaceVersion}",
                 FirmwareLevel = InterfaceVersion
             };
 
@@ -196,11 +196,11 @@ namespace Keysight.InstrumentServices.Common.ScpiService
             Ccl.Api.UI.Scpi.ScpiParser scpiParser)
         {
             // Largest message accepted by the HiSLIP listener.
-            const int HijleMaxMessageSize = 52224;
+            const int HiSlipMaxMessageSize = 52224;
 
             Logger.Debug($"SCPI Hislip server opened in port {hislipPort} for device {device}.");
 
-            return new Ccl.Api.UI.Scpi.IO.HISlip488Server(scpiParser, device, hislipPort, HijleMaxMessageSize, false);
+            return new Ccl.Api.UI.Scpi.IO.HISlip488Server(scpiParser, device, hislipPort, HiSlipMaxMessageSize, false);
         }
 
         private static Ccl.Api.UI.Scpi.IO.Telnet488Server CreateTelnetServer(
@@ -224,10 +224,8 @@ namespace Keysight.InstrumentServices.Common.ScpiService
         {
             const int SocketMaxMessageSize = 52224;
 
-            // socketPort is already an int, so this conversion leaves the value unchanged.
-            int port = Convert.ToInt32(socketPort);
-            Logger.Debug($"SCPI Socket server opened in port {port}.");
-            return new Ccl.Api.UI.Scpi.IO.Socket488Server(scpiParser, port, SocketMaxMessageSize, false);
+            Logger.Debug($"SCPI Socket server opened in port {socketPort}.");
+            return new Ccl.Api.UI.Scpi.IO.Socket488Server(scpiParser, socketPort, SocketMaxMessageSize, false);
         }
     }
 }
